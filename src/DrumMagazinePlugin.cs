@@ -4,11 +4,16 @@ using BepInEx;
 using UnityEngine;
 using OtherLoader;
 using HarmonyLib;
+using BepInEx.Logging;
 
 namespace Rebel.DrumMagazine
 {
+ [BepInPlugin("Rebel.50RoundAKDrum", "50 Round AK Drum", "1.0.0")]
  public partial class DrumMagazinePlugin : BaseUnityPlugin
     {
+        static readonly string BasePath;
+        internal static new ManualLogSource Logger;
+
         static DrumMagazinePlugin()
         {
             // Computed once per process from this assembly's location, so the bundle path passed
